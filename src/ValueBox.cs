@@ -17,10 +17,10 @@ internal sealed class ValueBox<T>
     [System.Diagnostics.DebuggerHidden]
     public override bool Equals(object obj)
     {
-        ValueBox<T> _ = obj as ValueBox<T>;
+        ValueBox<T> other = obj as ValueBox<T>;
         // Reference equality short-circuits first; otherwise obj must be a ValueBox<T> of the same
         // T, and values compare with the default comparer, so two boxes holding null are equal.
-        return (object)this == (object)_ || (_ != null && EqualityComparer<T>.Default.Equals(_value, _._value));
+        return (object)this == (object)other || (other != null && EqualityComparer<T>.Default.Equals(_value, other._value));
     }
     [System.Diagnostics.DebuggerHidden]
     public override int GetHashCode()
