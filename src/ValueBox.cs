@@ -20,7 +20,7 @@ internal sealed class ValueBox<T>
         ValueBox<T> other = obj as ValueBox<T>;
         // Reference equality short-circuits first; otherwise obj must be a ValueBox<T> of the same
         // T, and values compare with the default comparer, so two boxes holding null are equal.
-        return (object)this == (object)other || (other != null && EqualityComparer<T>.Default.Equals(_value, other._value));
+        return this == other || (other != null && EqualityComparer<T>.Default.Equals(_value, other._value));
     }
     [System.Diagnostics.DebuggerHidden]
     public override int GetHashCode()
