@@ -33,7 +33,6 @@ internal sealed class ValueBox<T>
     {
         string format = CultureNameLookup.cnq(-1667235871);
         // A null value is passed as a null argument, which string.Format renders as empty text.
-        object[] args = new object[] { _value != null ? _value.ToString() : null };
-        return string.Format((IFormatProvider)null, format, args);
+        return string.Format((IFormatProvider)null, format, _value != null ? _value.ToString() : null);
     }
 }
